@@ -34,7 +34,7 @@ namespace UnityEngine
     public class Component { public GameObject gameObject => new(this); }
     public class MonoBehaviour : Component { }
 
-    public class Transform(GameObject owner) : Component
+    public class Transform(GameObject owner)
     {
         public Vector3 position;
         public T GetComponent<T>() => owner.GetComponent<T>();
