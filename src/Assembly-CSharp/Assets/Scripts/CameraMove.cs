@@ -13,12 +13,12 @@ public class CameraMove : MonoBehaviour
     public Shader Shader2;
     public Shader Shader3;
     Slider Slid;
-    Dropdown dr;
+    Dropdown dropdown;
     // Start is called before the first frame update
     void Start()
     {
         Slid = Slider.GetComponent<Slider>();
-        dr = Drop.GetComponent<Dropdown>();
+        dropdown = Drop.GetComponent<Dropdown>();
         Sh=root.GetComponent<Renderer>().sharedMaterial.shader;
     }
 
@@ -44,12 +44,12 @@ public class CameraMove : MonoBehaviour
    public void ChangeShader()
    {
      
-      if(dr.value==0)
+      if(dropdown.value==0)
       {
         
          root.GetComponent<MeshRenderer>().material.shader=Shader1;
       }
-       else if(dr.value==1)
+       else if(dropdown.value==1)
       {
         
          root.GetComponent<MeshRenderer>().material.shader=Shader2;
@@ -58,6 +58,6 @@ public class CameraMove : MonoBehaviour
       {
          root.GetComponent<MeshRenderer>().material.shader=Shader3;
       }
-      Debug.Log(dr.value);
+      Debug.Log(dropdown.value);
    }
 }
